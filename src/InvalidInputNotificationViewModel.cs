@@ -1,0 +1,6 @@
+namespace NationalInstruments.ErrorReporting.Dialogs
+{
+    public class InvalidInputNotificationViewModel : BaseViewModel
+    {
+    }
+}
