@@ -76,8 +76,7 @@ namespace NationalInstruments.ErrorReporting.Dialogs
 
             foreach (var item in items)
             {
-                var detailString = (string)converter.Convert(item.ToString());
-                stringBuilder.AppendLine(detailString);
+                stringBuilder.AppendLine(converter.Convert(item.ToString()));
             }
 
             return stringBuilder.ToString();
