@@ -11,7 +11,7 @@ namespace NationalInstruments.ErrorReporting.Dialogs
         /// <summary>
         /// Returns a command that can always execute and runs action when executed.
         /// </summary>
-        protected ICommand StubCommand(Action action)
+        protected ICommand CreateCommand(Action action)
         {
             return new ActionCommand(action);
         }

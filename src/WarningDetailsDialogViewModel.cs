@@ -54,8 +54,8 @@ namespace NationalInstruments.ErrorReporting.Dialogs
             // A caller may supply its own process starter. Null falls back to ProcessProvider.
             _processProvider = processProvider ?? new ProcessProvider();
 
-            OpenReportDirectory = StubCommand(ExecuteOpenReportDirectory);
-            ShowHelp = StubCommand(ExecuteShowHelp);
+            OpenReportDirectory = CreateCommand(ExecuteOpenReportDirectory);
+            ShowHelp = CreateCommand(ExecuteShowHelp);
 
             // Copies the warning details once, at construction. Later changes in the inputs do not
             // reach the list.
